@@ -42,9 +42,10 @@ namespace OpenWorld.Adapter.BdeImpl
 		protected void setStringValue(int p_index, string p_value)
 		{
 			List<string> allowed = new List<string>();
-			for (int rule = 2; getMetaData(p_index, rule) != null; rule++)
+			string rule;
+			for (int position = 2; (rule = getMetaData(p_index, position)) != null; position++)
 			{
-				string[] parts = getMetaData(p_index, rule).Split(':', 2);
+				string[] parts = rule.Split(':', 2);
 				if (parts[0] == "maxLength" && p_value?.Length > int.Parse(parts[1]))
 					throw new ArgumentException($"{getMetaData(p_index, ITEM_NAME)}: \"{p_value}\" is longer than {parts[1]} characters");
 				if (parts[0] == "enumeration")
@@ -141,8 +142,9 @@ namespace OpenWorld.Adapter.BdeImpl
 			BdeIterator iterator = _createComponentIterator(p_index);
 			if (iterator == null)
 				return null;
+			string itemName = getMetaData(p_index, ITEM_NAME);
 			foreach (BusinessDataEntity component in m_components)
-				if (component.m_action != ComponentAction.Delete && component.m_itemName == getMetaData(p_index, ITEM_NAME))
+				if (component.m_action != ComponentAction.Delete && component.m_itemName == itemName)
 					iterator.add(component);
 			return iterator;
 		}
