@@ -1266,16 +1266,16 @@ public class ServiceOrder_V3 : BusinessDataEntity
 	/// Builds the semicolon-separated key list for this record and its two line types. Each entry
 	/// is the caller's prefix followed by a fully qualified constant. For example, a prefix "X."
 	/// gives "X.ServiceOrder_V3.serviceOrderCode;" and is followed by the keys that
-	/// ServiceOrderActivity and ActivityEngineer report under "ServiceOrder_V3.".
+	/// ServiceOrderActivity and ActivityEngineer report under "X.ServiceOrder_V3.".
 	/// </summary>
 	internal static string _getPrimaryKeys(string sParentName)
 	{
 		string primaryKeys="";
 		primaryKeys += sParentName + SERVICEORDERCODE + ";";
-		// The child key lists are prefixed with this record's item name and a dot, so the child
-		// entries are qualified under ServiceOrder_V3 and do not repeat the caller's prefix.
-		primaryKeys += ServiceOrderActivity._getPrimaryKeys(s_metaData[0][ITEM_NAME] + ".");
-		primaryKeys += ActivityEngineer._getPrimaryKeys(s_metaData[0][ITEM_NAME] + ".");
+		// The child key lists are prefixed with the caller's prefix, this record's item name and a
+		// dot, so the child entries are qualified under ServiceOrder_V3 at the same path as its key.
+		primaryKeys += ServiceOrderActivity._getPrimaryKeys(sParentName + s_metaData[0][ITEM_NAME] + ".");
+		primaryKeys += ActivityEngineer._getPrimaryKeys(sParentName + s_metaData[0][ITEM_NAME] + ".");
 		return primaryKeys;
 	}
 }

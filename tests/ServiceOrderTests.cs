@@ -118,7 +118,7 @@ public class ServiceOrderTests
 	[Fact]
 	public void PrimaryKeysNameTheOrderAndBothLineTypes()
 	{
-		Assert.Equal("X.ServiceOrder_V3.serviceOrderCode;ServiceOrder_V3.ServiceOrderActivity.serviceOrderActivityLineNumber;ServiceOrder_V3.ActivityEngineer.assignmentLineNumber;",
+		Assert.Equal("X.ServiceOrder_V3.serviceOrderCode;X.ServiceOrder_V3.ServiceOrderActivity.serviceOrderActivityLineNumber;X.ServiceOrder_V3.ActivityEngineer.assignmentLineNumber;",
 			ServiceOrder_V3._getPrimaryKeys("X."));
 	}
 }
